@@ -1,0 +1,1 @@
+<%@ WebService Class="Dorvevia.LR.NETService.StoreService" %>

@@ -11,6 +11,8 @@ namespace Dorvevia.LR.NETService.Tests
     // The service as start.sh starts it, on a port of the tests' own, with its standard output kept line by line.
     public class StartedService : IDisposable
     {
+        private const string Port = "18380";
+
         public readonly string m_sUrl;
 
         public readonly string m_sWsdl;
@@ -32,8 +34,8 @@ namespace Dorvevia.LR.NETService.Tests
             info.WorkingDirectory = root;
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
-            info.EnvironmentVariables["PORT"] = "18380";
-            this.m_sUrl = "http://127.0.0.1:18380/StoreService.asmx";
+            info.EnvironmentVariables["PORT"] = Port;
+            this.m_sUrl = "http://127.0.0.1:" + Port + "/StoreService.asmx";
             this.m_process = Process.Start(info);
             this.m_process.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (this.m_output) this.m_output.Add(e.Data); };
             this.m_process.BeginOutputReadLine();

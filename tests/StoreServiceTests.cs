@@ -45,9 +45,9 @@ namespace Dorvevia.LR.NETService.Tests
                 + "<m:CustomerID>" + customerId + "</m:CustomerID><m:EmailAddress>ann@example.com</m:EmailAddress></request></GetCustomer>";
         }
 
-        private static XElement Argument(List<string> record, string name)
+        // The XML of the one record line that starts with the prefix.
+        private static XElement RecordXml(List<string> record, string prefix)
         {
-            string prefix = "arg " + name + " ";
             return XElement.Parse(record.Single(line => line.StartsWith(prefix)).Substring(prefix.Length));
         }
 
@@ -82,11 +82,11 @@ namespace Dorvevia.LR.NETService.Tests
             Assert.Contains("at Dorvevia.LR.NETService.StoreService.GetCustomer", answer.Item2);
             List<string> record = this.m_service.RecordAfter(mark);
             Assert.Equal("call GetCustomer", record[0]);
-            XElement request = Argument(record, "request");
+            XElement request = RecordXml(record, "arg request ");
             Assert.Equal("GetCustomerRequest", request.Name.LocalName);
             Assert.Equal("42", request.Elements().Single(element => element.Name.LocalName == "CustomerID").Value);
             Assert.Equal("ann@example.com", request.Elements().Single(element => element.Name.LocalName == "EmailAddress").Value);
-            XElement header = XElement.Parse(record.Single(line => line.StartsWith("header ")).Substring("header ".Length));
+            XElement header = RecordXml(record, "header ");
             Assert.Equal(XName.Get("Trace", "urn:store-tests"), header.Name);
             Assert.Equal("trace-7", header.Value);
         }
@@ -115,7 +115,7 @@ namespace Dorvevia.LR.NETService.Tests
             Assert.Contains("at Dorvevia.LR.NETService.StoreService.SubmitSalesTransaction", answer.Item2);
             List<string> record = this.m_service.RecordAfter(mark);
             Assert.Equal("call SubmitSalesTransaction", record[0]);
-            XElement request = Argument(record, "request");
+            XElement request = RecordXml(record, "arg request ");
             Assert.Equal("SubmitSalesTransactionRequest", request.Name.LocalName);
             XElement[] tenders = request.Descendants().Where(element => element.Name.LocalName == "Tender").ToArray();
             Assert.Equal(new[] { "CreditOrDebitTender", "GiftCardTender" }, tenders.Select(tender => ((string)tender.Attribute(Xsi + "type")).Split(':').Last()).ToArray());

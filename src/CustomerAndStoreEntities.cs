@@ -598,7 +598,7 @@ namespace Dorvevia.LR.NETService
     [System.Serializable()]
     public class ReceiptMessageLine {
         
-        public JustiBarBinks JustifyOrBarcode;
+        public JustifyOrBarcodeType JustifyOrBarcode;
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool JustifyOrBarcodeSpecified;

@@ -725,7 +725,7 @@ namespace Dorvevia.LR.NETService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("VuGen", "12.50.0.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.melrifen.com/services/channel/store/enumerations/2010/05")]
     [System.SerializableAttribute()]
-    public enum JustiBarBinks {
+    public enum JustifyOrBarcodeType {
         
         Left,
         
